@@ -1,5 +1,3 @@
-using Evlatia.Charon.Client.Mapping;
-
 namespace Evlatia.Charon.Client.Models;
 
 /// <summary>

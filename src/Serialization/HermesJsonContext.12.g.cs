@@ -134,7 +134,6 @@ namespace Evlatia.Charon.Client.Serialization
     [JsonSerializable(typeof(bool))]
     [JsonSerializable(typeof(int))]
     [JsonSerializable(typeof(long))]
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Text.Json.SourceGeneration", "10.0.14.17701")]
     internal sealed partial class HermesJsonContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
         global::System.Text.Json.Serialization.Metadata.JsonTypeInfo global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver.GetTypeInfo(global::System.Type type, global::System.Text.Json.JsonSerializerOptions options)

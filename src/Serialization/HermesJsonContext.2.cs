@@ -14,7 +14,6 @@ namespace Evlatia.Charon.Client.Serialization
   using global::System.Text.Encodings.Web;
   using global::System.Text.Json;
   using global::System.Text.Json.Serialization;
-  using global::System.Text.Json.Serialization.Converters;
   using global::System.Text.Json.Serialization.Metadata;
   using global::Evlatia.Charon.Client.Models;
   using global::Evlatia.Hermes.Core.Protocol;

@@ -15,7 +15,6 @@ namespace Evlatia.Charon.Client.Serialization
     using global::System.Text.Json.Serialization;
     using global::System.Text.Json.Serialization.Metadata;
 
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "10.0.14.17701")]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Evlatia.Charon.Client.Models.Channel))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Evlatia.Charon.Client.Models.Channel[]))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Evlatia.Charon.Client.Models.ChannelId))]

@@ -17,7 +17,6 @@ namespace Evlatia.Charon.Client.Serialization
     using global::System.Runtime.CompilerServices;
     using global::System.Text.Json;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
 
     internal sealed partial class HermesJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext

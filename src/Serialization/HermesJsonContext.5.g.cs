@@ -18,7 +18,6 @@ using global::System.Text.Encodings.Web;
 using global::System.Text.Json;
 using global::System.Text.Json.Nodes;
 using global::System.Text.Json.Serialization;
-using global::System.Text.Json.Serialization.Converters;
 using global::System.Text.Json.Serialization.Metadata;
 using global::System.Threading;
 using global::Evlatia.Charon.Client.Models;

@@ -1,0 +1,3 @@
+namespace Evlatia.Charon.Client.Models;
+
+public sealed record MessageContent(string Text);

@@ -1,0 +1,3 @@
+namespace Evlatia.Charon.Client.Models;
+
+public sealed record SendMessageRequest(ChannelId ChannelId, MessageContent Content, MessageId? ReplyToId);

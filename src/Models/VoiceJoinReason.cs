@@ -1,0 +1,3 @@
+namespace Evlatia.Charon.Client.Models;
+
+public enum VoiceJoinReason { Joined, Moved }
