@@ -50,7 +50,7 @@ public class ConnectionTests
     }
 
     [Fact]
-    public async Task ServerErrorFailsTheCallWithCodeAndMessage()
+    public async Task ServerErrorFailsTheCallAndTheStreamWithCodeAndMessage()
     {
         await using var server = await TestServer.StartAsync();
         var alice = await server.ConnectAsync("alice");
@@ -58,6 +58,12 @@ public class ConnectionTests
         var error = await Assert.ThrowsAsync<HermesException>(() => alice.DeleteChannelAsync(missing));
         Assert.Equal(404, error.Code);
         Assert.Contains($"Channel {missing.Id.Id} not found", error.Message);
+
+        var streamError = await Assert.ThrowsAsync<HermesException>(async () =>
+        {
+            await foreach (var _ in alice.GetMessagesAsync(new GetMessagesRequest(missing.Id, new MessageId(Guid.Empty), 10))) { }
+        });
+        Assert.Equal((404, $"Hermes error 404: Channel {missing.Id.Id} not found"), (streamError.Code, streamError.Message));
         await alice.PingAsync();
     }
 

@@ -1,3 +1,4 @@
+using Evlatia.Charon.Client.Models;
 using Evlatia.Charon.Client.Serialization;
 using Evlatia.Charon.Server;
 using Evlatia.Hermes.Client;
@@ -13,9 +14,12 @@ public sealed class TestServer : IAsyncDisposable
 
     private TestServer(WebApplication app) => _app = app;
 
+    public const string PublicBaseUrl = "http://127.0.0.1/charon-test";
+    public const string VoiceUrl = "ws://127.0.0.1/voice-test";
+
     public static async Task<TestServer> StartAsync()
     {
-        var app = ChatServerHost.Build(["--urls", "http://127.0.0.1:0"]);
+        var app = ChatServerHost.Build(["--urls", "http://127.0.0.1:0", "--PublicBaseUrl", PublicBaseUrl, "--VoiceUrl", VoiceUrl]);
         await app.StartAsync();
         return new TestServer(app);
     }
@@ -34,6 +38,14 @@ public sealed class TestServer : IAsyncDisposable
         var client = Client(user);
         await client.ConnectAsync();
         return client;
+    }
+
+    /// <summary>A new text channel, created by the client.</summary>
+    public static async Task<Channel> CreateChannelAsync(ClientWsClient client, string name, params ChannelType[] types)
+    {
+        var channel = new Channel(new ChannelId(Guid.NewGuid()), new ChannelName(name), [.. types], new ServerChannelAccess(), DateTime.UtcNow, null, null);
+        await client.CreateChannelAsync(channel);
+        return channel;
     }
 
     /// <summary>The next value an event raises, subscribed now.</summary>
