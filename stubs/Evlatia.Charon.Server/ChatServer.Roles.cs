@@ -26,11 +26,7 @@ public sealed partial class ChatServer
 
     private Task PushRoles() => Push<IReadOnlyList<Role>>(Everyone(), "IClientRoleApi.RolesChanged", SortedRoles());
 
-    private async Task GetRoles(Connection caller, HermesEnvelope request)
-    {
-        await Send(caller, HermesMessageType.StreamBatch, request.Id, null, SortedRoles());
-        await caller.SendAsync(_serializer.Serialize(new HermesEnvelope { Type = HermesMessageType.StreamComplete, Id = request.Id }));
-    }
+    private Task GetRoles(Connection caller, HermesEnvelope request) => StreamBatch(caller, request, SortedRoles());
 
     private async Task CreateRole(Connection caller, HermesEnvelope request)
     {

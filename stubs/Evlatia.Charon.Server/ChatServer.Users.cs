@@ -25,15 +25,14 @@ public sealed partial class ChatServer
         }
     }
 
-    private async Task GetUsers(Connection caller, HermesEnvelope request)
+    private Task GetUsers(Connection caller, HermesEnvelope request)
     {
         User[] users;
         lock (_gate)
         {
             users = [.. _users.Values];
         }
-        await Send(caller, HermesMessageType.StreamBatch, request.Id, null, users);
-        await caller.SendAsync(_serializer.Serialize(new HermesEnvelope { Type = HermesMessageType.StreamComplete, Id = request.Id }));
+        return StreamBatch(caller, request, users);
     }
 
     private Task GetOnlineUsers(Connection caller, HermesEnvelope request) =>

@@ -132,8 +132,18 @@ public sealed partial class ChatServer(IConfiguration configuration)
         {
             await Send(caller, HermesMessageType.StreamItem, request.Id, null, item);
         }
-        await caller.SendAsync(_serializer.Serialize(new HermesEnvelope { Type = HermesMessageType.StreamComplete, Id = request.Id }));
+        await CompleteStream(caller, request);
     }
+
+    /// <summary>Streams the items as one batch envelope, then completes the stream.</summary>
+    private async Task StreamBatch<T>(Connection caller, HermesEnvelope request, T[] items)
+    {
+        await Send(caller, HermesMessageType.StreamBatch, request.Id, null, items);
+        await CompleteStream(caller, request);
+    }
+
+    private Task CompleteStream(Connection caller, HermesEnvelope request) =>
+        caller.SendAsync(_serializer.Serialize(new HermesEnvelope { Type = HermesMessageType.StreamComplete, Id = request.Id }));
 
     private async Task Push<T>(IEnumerable<Connection> to, string method, T value)
     {
